@@ -1,0 +1,181 @@
+// Stand-in for FarPoint Spread for ASP.NET, which no registry serves: only the members the pages
+// use. FpSpread renders its active sheet as an HTML table, header row first, and keeps its sheets'
+// sizes and cells in view state, so that a later postback still has the grid.
+using System.Collections.Generic;
+using System.Drawing;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace FarPoint.Web.Spread
+{
+    public enum ButtonType
+    {
+        PushButton
+    }
+
+    public class CommandBarInfo
+    {
+        public Color BackColor { get; set; }
+
+        public Color ButtonFaceColor { get; set; }
+
+        public Color ButtonHighlightColor { get; set; }
+
+        public Color ButtonShadowColor { get; set; }
+
+        public ButtonType ButtonType { get; set; }
+    }
+
+    public class Cell
+    {
+        public string Text { get; set; }
+    }
+
+    public class CellCollection
+    {
+        private readonly Dictionary<string, Cell> cells = new Dictionary<string, Cell>();
+
+        public Cell this[int row, int column]
+        {
+            get
+            {
+                string key = row + "," + column;
+                Cell cell;
+                if (!cells.TryGetValue(key, out cell))
+                    cells[key] = cell = new Cell();
+                return cell;
+            }
+        }
+    }
+
+    public class ColumnHeader
+    {
+        public ColumnHeader()
+        {
+            Cells = new CellCollection();
+        }
+
+        public CellCollection Cells { get; private set; }
+    }
+
+    public class SheetView
+    {
+        public SheetView()
+        {
+            Cells = new CellCollection();
+            ColumnHeader = new ColumnHeader();
+        }
+
+        public string SheetName { get; set; }
+
+        public bool AutoPostBack { get; set; }
+
+        public int RowCount { get; set; }
+
+        public int ColumnCount { get; set; }
+
+        public CellCollection Cells { get; private set; }
+
+        public ColumnHeader ColumnHeader { get; private set; }
+
+        internal object SaveState()
+        {
+            string[] header = new string[ColumnCount];
+            object[] cells = new object[RowCount * ColumnCount];
+            for (int column = 0; column < ColumnCount; column++)
+            {
+                header[column] = ColumnHeader.Cells[0, column].Text;
+                for (int row = 0; row < RowCount; row++)
+                {
+                    cells[row * ColumnCount + column] = Cells[row, column].Text;
+                }
+            }
+            return new object[] { SheetName, RowCount, ColumnCount, header, cells };
+        }
+
+        internal void LoadState(object state)
+        {
+            object[] saved = (object[])state;
+            SheetName = (string)saved[0];
+            RowCount = (int)saved[1];
+            ColumnCount = (int)saved[2];
+            string[] header = (string[])saved[3];
+            object[] cells = (object[])saved[4];
+            for (int column = 0; column < ColumnCount; column++)
+            {
+                ColumnHeader.Cells[0, column].Text = header[column];
+                for (int row = 0; row < RowCount; row++)
+                {
+                    Cells[row, column].Text = (string)cells[row * ColumnCount + column];
+                }
+            }
+        }
+    }
+
+    public class SheetViewCollection : List<SheetView>
+    {
+    }
+
+    public class FpSpread : WebControl
+    {
+        public FpSpread()
+        {
+            CommandBar = new CommandBarInfo();
+            Sheets = new SheetViewCollection();
+        }
+
+        public CommandBarInfo CommandBar { get; private set; }
+
+        public SheetViewCollection Sheets { get; private set; }
+
+        public int ActiveSheetViewIndex { get; set; }
+
+        public string DesignString { get; set; }
+
+        public bool EnableClientScript { get; set; }
+
+        protected override HtmlTextWriterTag TagKey
+        {
+            get { return HtmlTextWriterTag.Table; }
+        }
+
+        protected override object SaveViewState()
+        {
+            object[] sheets = new object[Sheets.Count];
+            for (int i = 0; i < Sheets.Count; i++)
+                sheets[i] = Sheets[i].SaveState();
+            return new object[] { base.SaveViewState(), ActiveSheetViewIndex, sheets };
+        }
+
+        protected override void LoadViewState(object savedState)
+        {
+            object[] saved = (object[])savedState;
+            base.LoadViewState(saved[0]);
+            ActiveSheetViewIndex = (int)saved[1];
+            object[] sheets = (object[])saved[2];
+            for (int i = 0; i < sheets.Length; i++)
+            {
+                if (i == Sheets.Count)
+                    Sheets.Add(new SheetView());
+                Sheets[i].LoadState(sheets[i]);
+            }
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            SheetView sheet = Sheets[ActiveSheetViewIndex];
+            writer.Write("<tr>");
+            for (int column = 0; column < sheet.ColumnCount; column++)
+                writer.Write("<th>" + HttpUtility.HtmlEncode(sheet.ColumnHeader.Cells[0, column].Text) + "</th>");
+            writer.Write("</tr>");
+            for (int row = 0; row < sheet.RowCount; row++)
+            {
+                writer.Write("<tr>");
+                for (int column = 0; column < sheet.ColumnCount; column++)
+                    writer.Write("<td>" + HttpUtility.HtmlEncode(sheet.Cells[row, column].Text) + "</td>");
+                writer.Write("</tr>");
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using Xunit;
+
+[Collection("site")]
+public class BarcodePageTests
+{
+    const string Rows = @"
+        insert into Degree values (1, 'B.E', 'CSE', 8), (2, 'B.E', 'ECE', 4), (3, 'MBA', 'Finance', 2), (4, 'B.Sc', 'Physics', 6);
+        insert into Registration values ('R1', 'REG001', 'Asha', 2024, 1, 1), ('R2', 'REG002', 'Bala', 2024, 2, 1),
+            ('R3', 'REG003', 'Chitra', 2023, 3, 3), ('R4', 'REG004', 'Deepak', 2024, 4, 1);";
+
+    readonly Site site;
+
+    public BarcodePageTests(Site site)
+    {
+        this.site = site;
+        site.Load(Rows);
+    }
+
+    WebPage Open()
+    {
+        return new WebPage(site.Url + "Reg_no_wise_Barcode.aspx");
+    }
+
+    [Fact]
+    public void OpensWithItsFiltersFilled()
+    {
+        WebPage page = Open();
+
+        Assert.Equal(new[] { "2024", "2023" }, page.Values("ddlbatch"));
+        Assert.Equal(new[] { "B.E", "B.Sc" }, page.Texts("ddldegree"));
+        Assert.Equal(new[] { "CSE", "ECE" }, page.Texts("ddlbranch"));
+        Assert.Equal(new[] { "1", "2" }, page.Values("ddlbranch"));
+        Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8" }, page.Values("ddlduration"));
+        Assert.False(page.Shows("FpSpread1"));
+        Assert.False(page.Shows("lblnorec"));
+    }
+
+    [Fact]
+    public void EachFilterRefillsTheOnesAfterIt()
+    {
+        WebPage page = Open();
+
+        page.Select("ddlbranch", "2");
+        Assert.Equal(new[] { "1", "2", "3", "4" }, page.Values("ddlduration"));
+
+        page.Select("ddldegree", "B.Sc");
+        Assert.Equal(new[] { "4" }, page.Values("ddlbranch"));
+        Assert.Equal(new[] { "1", "2", "3", "4", "5", "6" }, page.Values("ddlduration"));
+
+        page.Select("ddlbatch", "2023");
+        Assert.Equal(new[] { "MBA" }, page.Texts("ddldegree"));
+        Assert.Equal(new[] { "Finance" }, page.Texts("ddlbranch"));
+        Assert.Equal(new[] { "1", "2" }, page.Values("ddlduration"));
+    }
+}
