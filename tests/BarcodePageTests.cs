@@ -1,4 +1,9 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
 using Xunit;
+using ZXing;
 
 [Collection("site")]
 public class BarcodePageTests
@@ -51,5 +56,44 @@ public class BarcodePageTests
         Assert.Equal(new[] { "MBA" }, page.Texts("ddldegree"));
         Assert.Equal(new[] { "Finance" }, page.Texts("ddlbranch"));
         Assert.Equal(new[] { "1", "2" }, page.Values("ddlduration"));
+
+        foreach (string[] change in new[] { new[] { "ddlbatch", "2024" }, new[] { "ddlbranch", "2" }, new[] { "ddldegree", "B.Sc" },
+            new[] { "ddlduration", "3" } })
+        {
+            page.Click("btnGo");
+            Assert.True(page.Shows("FpSpread1") || page.Shows("lblnorec"));
+            page.Select(change[0], change[1]);
+            Assert.False(page.Shows("FpSpread1") || page.Shows("lblnorec"), change[0]);
+        }
+    }
+
+    [Fact]
+    public void GoListsTheStudentsWithABarcodeOfEachRegNo()
+    {
+        site.Execute("insert into Registration values ('R5', 'REG000', 'Esha', 2024, 1, 1), ('R6', 'REG009', 'Farah', 2024, 1, 3);");
+
+        WebPage page = Open().Click("btnGo");
+
+        var grid = page.Grid();
+        Assert.Equal(new[] { "S.No", "Reg No", "Student Name", "Barcode" }, grid[0]);
+        Assert.Equal(new[] { "1", "REG000", "Esha" }, grid[1].Take(3));
+        Assert.Equal(new[] { "2", "REG001", "Asha" }, grid[2].Take(3));
+        Assert.Equal(3, grid.Count);
+        foreach (string[] row in grid.Skip(1))
+        {
+            Assert.StartsWith("data:image/png;base64,", row[3]);
+            using (Bitmap barcode = new Bitmap(new MemoryStream(Convert.FromBase64String(row[3].Substring(22)))))
+                Assert.Equal(row[1], new BarcodeReader().Decode(barcode).Text);
+        }
+        Assert.False(page.Shows("lblnorec"));
+    }
+
+    [Fact]
+    public void GoWithNoStudentsSaysSo()
+    {
+        WebPage page = Open().Select("ddlduration", "2").Click("btnGo");
+
+        Assert.Equal("No Record(s) Found", page.Text("lblnorec"));
+        Assert.False(page.Shows("FpSpread1"));
     }
 }

@@ -1,8 +1,13 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using FarPoint.Web.Spread;
+using ZXing;
+using ZXing.Common;
 
 public partial class Reg_no_wise_Barcode : System.Web.UI.Page
 {
@@ -103,5 +108,32 @@ public partial class Reg_no_wise_Barcode : System.Web.UI.Page
 
     protected void btnGo_Click(object sender, EventArgs e)
     {
+        DataTable students = d2.Select("select Reg_No, Stud_Name from Registration where Batch_Year = @batch and Degree_Code = @degree"
+            + " and Current_Semester = @sem order by Reg_No",
+            "@batch", ddlbatch.SelectedValue, "@degree", ddlbranch.SelectedValue, "@sem", ddlduration.SelectedValue);
+        FpSpread1.Visible = students.Rows.Count > 0;
+        lblnorec.Visible = students.Rows.Count == 0;
+        SheetView sheet = FpSpread1.Sheets[0];
+        sheet.RowCount = students.Rows.Count;
+        sheet.ColumnCount = 4;
+        sheet.ColumnHeader.Cells[0, 0].Text = "S.No";
+        sheet.ColumnHeader.Cells[0, 1].Text = "Reg No";
+        sheet.ColumnHeader.Cells[0, 2].Text = "Student Name";
+        sheet.ColumnHeader.Cells[0, 3].Text = "Barcode";
+        BarcodeWriter writer = new BarcodeWriter { Format = BarcodeFormat.CODE_128, Options = new EncodingOptions { Width = 250, Height = 60 } };
+        for (int row = 0; row < students.Rows.Count; row++)
+        {
+            string regNo = Convert.ToString(students.Rows[row]["Reg_No"]);
+            sheet.Cells[row, 0].Text = (row + 1).ToString();
+            sheet.Cells[row, 1].Text = regNo;
+            sheet.Cells[row, 2].Text = Convert.ToString(students.Rows[row]["Stud_Name"]);
+            using (Bitmap barcode = writer.Write(regNo))
+            using (MemoryStream png = new MemoryStream())
+            {
+                barcode.Save(png, ImageFormat.Png);
+                sheet.Cells[row, 3].CellType = new ImageCellType();
+                sheet.Cells[row, 3].Value = "data:image/png;base64," + Convert.ToBase64String(png.ToArray());
+            }
+        }
     }
 }

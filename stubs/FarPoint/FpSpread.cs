@@ -1,6 +1,7 @@
 // Stand-in for FarPoint Spread for ASP.NET, which no registry serves: only the members the pages
 // use. FpSpread renders its active sheet as an HTML table, header row first, and keeps its sheets'
 // sizes and cells in view state, so that a later postback still has the grid.
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Web;
@@ -27,9 +28,18 @@ namespace FarPoint.Web.Spread
         public ButtonType ButtonType { get; set; }
     }
 
+    // As a cell's CellType: the cell shows an image whose source is the cell's value.
+    public class ImageCellType
+    {
+    }
+
     public class Cell
     {
         public string Text { get; set; }
+
+        public object Value { get; set; }
+
+        public object CellType { get; set; }
     }
 
     public class CellCollection
@@ -82,13 +92,17 @@ namespace FarPoint.Web.Spread
         internal object SaveState()
         {
             string[] header = new string[ColumnCount];
-            object[] cells = new object[RowCount * ColumnCount];
+            object[] cells = new object[RowCount * ColumnCount * 3];
             for (int column = 0; column < ColumnCount; column++)
             {
                 header[column] = ColumnHeader.Cells[0, column].Text;
                 for (int row = 0; row < RowCount; row++)
                 {
-                    cells[row * ColumnCount + column] = Cells[row, column].Text;
+                    Cell cell = Cells[row, column];
+                    int at = (row * ColumnCount + column) * 3;
+                    cells[at] = cell.Text;
+                    cells[at + 1] = cell.Value;
+                    cells[at + 2] = cell.CellType is ImageCellType;
                 }
             }
             return new object[] { SheetName, RowCount, ColumnCount, header, cells };
@@ -107,7 +121,11 @@ namespace FarPoint.Web.Spread
                 ColumnHeader.Cells[0, column].Text = header[column];
                 for (int row = 0; row < RowCount; row++)
                 {
-                    Cells[row, column].Text = (string)cells[row * ColumnCount + column];
+                    Cell cell = Cells[row, column];
+                    int at = (row * ColumnCount + column) * 3;
+                    cell.Text = (string)cells[at];
+                    cell.Value = cells[at + 1];
+                    cell.CellType = (bool)cells[at + 2] ? new ImageCellType() : null;
                 }
             }
         }
@@ -173,7 +191,13 @@ namespace FarPoint.Web.Spread
             {
                 writer.Write("<tr>");
                 for (int column = 0; column < sheet.ColumnCount; column++)
-                    writer.Write("<td>" + HttpUtility.HtmlEncode(sheet.Cells[row, column].Text) + "</td>");
+                {
+                    Cell cell = sheet.Cells[row, column];
+                    if (cell.CellType is ImageCellType)
+                        writer.Write("<td><img src=\"" + HttpUtility.HtmlAttributeEncode(Convert.ToString(cell.Value)) + "\" /></td>");
+                    else
+                        writer.Write("<td>" + HttpUtility.HtmlEncode(cell.Text) + "</td>");
+                }
                 writer.Write("</tr>");
             }
         }
