@@ -12,7 +12,8 @@ public class DAccess
         using (SqliteCommand command = Command(connection, sql, parameters))
         using (IDataReader reader = command.ExecuteReader())
         {
-            DataTable table = new DataTable();
+            // A query's rows may repeat a key of its tables: no constraints are taken over.
+            DataTable table = new DataSet { EnforceConstraints = false }.Tables.Add();
             table.Load(reader);
             return table;
         }

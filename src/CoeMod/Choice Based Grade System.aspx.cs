@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AjaxControlToolkit;
@@ -49,6 +51,11 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
     // ... of the chosen batch, branch and subject type.
     const string selection = exam + " and r.Batch_Year = @batch and r.Degree_Code = @degree and s.Subject_Type = @subtype";
 
+    // The grades, highest first, and where the lower bound of O to C lies: the mean plus this many
+    // standard deviations.
+    static readonly string[] grades = { "O", "A+", "A", "B+", "B", "C", "P", "F" };
+    static readonly double[] deviations = { 1.5, 1, 0.5, 0, -0.5, -1 };
+
     DAccess d2 = new DAccess();
 
     protected void Page_PreInit(object sender, EventArgs e)
@@ -80,7 +87,8 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
         return new object[] { "@year", ddlYear.SelectedValue, "@month", ddlMonth.SelectedValue,
             "@arrear", ddltype.SelectedValue == "Arrear", "@batch", ddlbatch.SelectedValue,
             "@course", ddldegree.SelectedValue, "@degree", ddlbranch.SelectedValue,
-            "@subtype", ddlsubtype.SelectedValue, "@subject", ddlsubject.SelectedValue };
+            "@subtype", ddlsubtype.SelectedValue, "@subject", ddlsubject.SelectedValue,
+            "@type", ddltype.SelectedValue, "@result", ddlResultType.SelectedValue };
     }
 
     void bind(DropDownList ddl, DataTable table, string textField, string valueField)
@@ -150,30 +158,154 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
         hide();
     }
 
+    // Shows the rows in the grid with the report controls, or says that there are none.
+    void show(List<string[]> rows, params string[] header)
+    {
+        if (rows.Count == 0)
+        {
+            hide();
+            lblerror.Text = "No Records Found";
+            return;
+        }
+        SheetView sheet = FpSpread1.Sheets[0];
+        sheet.RowCount = rows.Count;
+        sheet.ColumnCount = header.Length;
+        for (int column = 0; column < header.Length; column++)
+        {
+            sheet.ColumnHeader.Cells[0, column].Text = header[column];
+            for (int row = 0; row < rows.Count; row++)
+                sheet.Cells[row, column].Text = rows[row][column];
+        }
+        lblerror.Text = "";
+        FpSpread1.Visible = lblrptname.Visible = txtexcelname.Visible = btnxl.Visible = btnmasterprint.Visible = true;
+    }
+
+    // The mark entries of the selection, with their subject and student, a subject's rows together.
+    DataTable marks(string filter)
+    {
+        return d2.Select("select m.rowid as Id, s.Subject_No, s.Subject_Code, s.Subject_Name, s.Min_Total, s.Max_Total, r.Reg_No,"
+            + " r.Stud_Name, m.Internal_Mark, m.External_Mark, m.Internal_Mark + m.External_Mark as Total, m.Grade, m.Result"
+            + selection + filter + " order by s.Subject_Code, s.Subject_No, r.Reg_No", parameters());
+    }
+
+    static List<DataRow[]> subjects(DataTable marks)
+    {
+        return marks.Rows.Cast<DataRow>().GroupBy(row => row["Subject_No"]).Select(subject => subject.ToArray()).ToList();
+    }
+
+    // The mean and the population standard deviation of the subject's totals.
+    static double[] statistics(DataRow[] subject)
+    {
+        double mean = subject.Average(row => Convert.ToDouble(row["Total"]));
+        return new[] { mean, Math.Sqrt(subject.Average(row => Math.Pow(Convert.ToDouble(row["Total"]) - mean, 2))) };
+    }
+
+    static string number(object value)
+    {
+        return Convert.ToDouble(value).ToString("0.00");
+    }
+
+    protected void Btngo_Click(object sender, EventArgs e)
+    {
+        List<string[]> rows = new List<string[]>();
+        foreach (DataRow[] subject in subjects(marks("")))
+        {
+            double[] statistic = statistics(subject);
+            rows.Add(new[] { (rows.Count + 1).ToString(), subject[0]["Subject_Code"].ToString(), subject[0]["Subject_Name"].ToString(),
+                subject.Length.ToString(), number(statistic[0]), number(statistic[1]) });
+        }
+        show(rows, "S.No", "Subject Code", "Subject Name", "Students", "Mean", "Std Dev");
+    }
+
+    protected void btncalculate_Click(object sender, EventArgs e)
+    {
+        List<string[]> rows = new List<string[]>();
+        foreach (DataRow[] subject in subjects(marks("")))
+        {
+            double[] statistic = statistics(subject);
+            double min = Convert.ToDouble(subject[0]["Min_Total"]), max = Convert.ToDouble(subject[0]["Max_Total"]);
+            object[] saved = parameters().Concat(new object[] { "@no", subject[0]["Subject_No"] }).ToArray();
+            d2.Execute("delete from Grade_Range where Subject_No = @no and Exam_Year = @year and Exam_Month = @month and Exam_Type = @type", saved);
+            List<string> row = new List<string> { (rows.Count + 1).ToString(), subject[0]["Subject_Code"].ToString(),
+                subject[0]["Subject_Name"].ToString(), number(statistic[0]), number(statistic[1]) };
+            double to = max;
+            for (int grade = 0; grade < grades.Length; grade++)
+            {
+                double from = grade < deviations.Length ? Math.Min(max, Math.Max(min, statistic[0] + deviations[grade] * statistic[1]))
+                    : grades[grade] == "P" ? min : 0;
+                from = Math.Round(from, 2, MidpointRounding.AwayFromZero);
+                d2.Execute("insert into Grade_Range values (@no, @year, @month, @type, @grade, @from, @to)",
+                    saved.Concat(new object[] { "@grade", grades[grade], "@from", from, "@to", to }).ToArray());
+                row.Add(number(from) + " - " + number(to));
+                to = from;
+            }
+            rows.Add(row.ToArray());
+        }
+        show(rows, new[] { "S.No", "Subject Code", "Subject Name", "Mean", "Std Dev" }.Concat(grades).ToArray());
+    }
+
+    // The saved lower bounds of the subject's grades for the exam and type, highest grade first;
+    // null when none are saved.
+    double[] ranges(object subjectNo)
+    {
+        DataTable saved = d2.Select("select Grade, Frange from Grade_Range where Subject_No = @no and Exam_Year = @year"
+            + " and Exam_Month = @month and Exam_Type = @type", parameters().Concat(new object[] { "@no", subjectNo }).ToArray());
+        if (saved.Rows.Count == 0)
+            return null;
+        double[] from = new double[grades.Length];
+        foreach (DataRow row in saved.Rows)
+            from[Array.IndexOf(grades, row["Grade"].ToString())] = Convert.ToDouble(row["Frange"]);
+        return from;
+    }
+
+    protected void btngenerate_Click(object sender, EventArgs e)
+    {
+        List<DataRow[]> all = subjects(marks(""));
+        List<double[]> saved = all.Select(subject => ranges(subject[0]["Subject_No"])).ToList();
+        hide();
+        if (all.Count == 0)
+            lblerror.Text = "No Records Found";
+        else if (saved.Contains(null))
+            lblerror.Text = "Please Calculate Grade Range Before Generate";
+        else
+        {
+            for (int subject = 0; subject < all.Count; subject++)
+                foreach (DataRow row in all[subject])
+                {
+                    // The highest grade whose lower bound the total reaches.
+                    string grade = grades[Array.FindIndex(saved[subject], from => from <= Convert.ToDouble(row["Total"]))];
+                    d2.Execute("update Mark_Entry set Grade = @grade, Result = @result where rowid = @id",
+                        "@grade", grade, "@result", grade == "F" ? "Fail" : "Pass", "@id", row["Id"]);
+                }
+            lblerror.Text = "Grade Generated Successfully";
+        }
+    }
+
     protected void ddlsubject_SelectedIndexChanged(object sender, EventArgs e)
     {
-        hide();
+        if (!chkviewgrade.Checked)
+        {
+            hide();
+            return;
+        }
+        DataTable saved = d2.Select("select Grade, Frange, Trange from Grade_Range where Subject_No = @subject and Exam_Year = @year"
+            + " and Exam_Month = @month and Exam_Type = @type", parameters());
+        show(saved.Rows.Cast<DataRow>().OrderBy(row => Array.IndexOf(grades, row["Grade"].ToString()))
+            .Select(row => new[] { row["Grade"].ToString(), number(row["Frange"]), number(row["Trange"]) }).ToList(), "Grade", "From", "To");
+    }
+
+    protected void btnresult_Click(object sender, EventArgs e)
+    {
+        List<string[]> rows = new List<string[]>();
+        foreach (DataRow row in marks(" and m.Subject_No = @subject" + (ddlResultType.SelectedValue == "All" ? "" : " and m.Result = @result")).Rows)
+            rows.Add(new[] { (rows.Count + 1).ToString(), row["Reg_No"].ToString(), row["Stud_Name"].ToString(), row["Internal_Mark"].ToString(),
+                row["External_Mark"].ToString(), row["Total"].ToString(), row["Grade"].ToString(), row["Result"].ToString() });
+        show(rows, "S.No", "Reg No", "Student Name", "Internal", "External", "Total", "Grade", "Result");
     }
 
     protected void ddlResultType_SelectedIndexChanged(object sender, EventArgs e)
     {
         hide();
-    }
-
-    protected void Btngo_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btncalculate_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btngenerate_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnresult_Click(object sender, EventArgs e)
-    {
     }
 
     protected void btnxl_Click(object sender, EventArgs e)
