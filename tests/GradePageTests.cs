@@ -1,5 +1,8 @@
 using System.Data;
+using System.IO;
 using System.Linq;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 
 [Collection("site")]
@@ -202,5 +205,42 @@ public class GradePageTests
 
         Assert.Equal("Please Calculate Grade Range Before Generate", page.Text("lblerror"));
         Assert.Equal("0", Rows("select count(*) from Mark_Entry where Grade is not null"));
+    }
+
+    [Fact]
+    public void ExportSendsTheGridAsAnExcelFile()
+    {
+        WebPage page = Open(Example).Click("btncalculate");
+        var grid = page.Grid();
+
+        page.Type("txtexcelname", "Maths Ranges").Click("btnxl");
+
+        Assert.Equal("attachment; filename=\"Maths Ranges.xls\"", page.Headers["Content-Disposition"]);
+        ISheet sheet = new HSSFWorkbook(new MemoryStream(page.Body)).GetSheet("Sheet1");
+        Assert.Equal(grid.Count, sheet.LastRowNum + 1);
+        for (int row = 0; row < grid.Count; row++)
+            Assert.Equal(grid[row], sheet.GetRow(row).Cells.Select(cell => cell.StringCellValue));
+    }
+
+    [Fact]
+    public void ExportWithABlankNameSendsNoFile()
+    {
+        WebPage page = Open(Example).Click("btngo").Type("txtexcelname", "  ").Click("btnxl");
+
+        Assert.Equal("Please Enter Your Report Name", page.Text("lblerror"));
+        Assert.StartsWith("text/html", page.Headers["Content-Type"]);
+    }
+
+    [Fact]
+    public void PrintRendersTheReportWithItsTitleAndRows()
+    {
+        WebPage page = Open(Example).Click("btngo").Click("btnmasterprint");
+        Assert.Contains("<h2>Choice Based Grade System</h2>", page.Html);
+
+        page.Type("txtexcelname", "Maths Statistics").Click("btnmasterprint");
+
+        string report = page.Html.Substring(page.Html.IndexOf("<h2>Maths Statistics</h2>"));
+        foreach (string cell in new[] { "<th>Subject Code</th>", "<th>Std Dev</th>", "<td>MA101</td>", "<td>Maths</td>", "<td>8.16</td>", "window.print()" })
+            Assert.Contains(cell, report);
     }
 }

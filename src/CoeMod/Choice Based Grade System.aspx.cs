@@ -310,9 +310,22 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
 
     protected void btnxl_Click(object sender, EventArgs e)
     {
+        string name = txtexcelname.Text.Trim();
+        if (name == "")
+        {
+            lblerror.Text = "Please Enter Your Report Name";
+            return;
+        }
+        Response.Clear();
+        Response.ContentType = "application/vnd.ms-excel";
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xls\"");
+        FpSpread1.SaveExcel(Response.OutputStream);
+        Response.End();
     }
 
     protected void btnmasterprint_Click(object sender, EventArgs e)
     {
+        string name = txtexcelname.Text.Trim();
+        Printcontrol.loadspreaddetails(FpSpread1, name != "" ? name : Label4.Text);
     }
 }

@@ -4,9 +4,12 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 
 namespace FarPoint.Web.Spread
 {
@@ -178,6 +181,21 @@ namespace FarPoint.Web.Spread
                     Sheets.Add(new SheetView());
                 Sheets[i].LoadState(sheets[i]);
             }
+        }
+
+        // Writes the active sheet as an Excel (.xls) workbook: the header row, then the rows' texts.
+        public void SaveExcel(Stream stream)
+        {
+            SheetView sheet = Sheets[ActiveSheetViewIndex];
+            HSSFWorkbook workbook = new HSSFWorkbook();
+            ISheet excel = workbook.CreateSheet(sheet.SheetName);
+            for (int row = -1; row < sheet.RowCount; row++)
+            {
+                IRow line = excel.CreateRow(row + 1);
+                for (int column = 0; column < sheet.ColumnCount; column++)
+                    line.CreateCell(column).SetCellValue(row < 0 ? sheet.ColumnHeader.Cells[0, column].Text : sheet.Cells[row, column].Text);
+            }
+            workbook.Write(stream);
         }
 
         protected override void RenderContents(HtmlTextWriter writer)
