@@ -101,11 +101,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
 
     void hide()
     {
-        FpSpread1.Visible = false;
-        lblrptname.Visible = false;
-        txtexcelname.Visible = false;
-        btnxl.Visible = false;
-        btnmasterprint.Visible = false;
+        FpSpread1.Visible = lblrptname.Visible = txtexcelname.Visible = btnxl.Visible = btnmasterprint.Visible = false;
     }
 
     protected void ddlYear_SelectedIndexChanged(object sender, EventArgs e)
