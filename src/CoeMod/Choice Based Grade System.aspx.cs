@@ -50,6 +50,8 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
         + " where m.Exam_Year = @year and m.Exam_Month = @month and (m.Attempts > 1) = @arrear";
     // ... of the chosen batch, branch and subject type.
     const string selection = exam + " and r.Batch_Year = @batch and r.Degree_Code = @degree and s.Subject_Type = @subtype";
+    // The saved grade ranges of subject @no for the chosen exam and type.
+    const string savedRanges = " from Grade_Range where Subject_No = @no and Exam_Year = @year and Exam_Month = @month and Exam_Type = @type";
 
     // The grades, highest first, and where the lower bound of O to C lies: the mean plus this many
     // standard deviations.
@@ -221,7 +223,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
             double[] statistic = statistics(subject);
             double min = Convert.ToDouble(subject[0]["Min_Total"]), max = Convert.ToDouble(subject[0]["Max_Total"]);
             object[] saved = parameters().Concat(new object[] { "@no", subject[0]["Subject_No"] }).ToArray();
-            d2.Execute("delete from Grade_Range where Subject_No = @no and Exam_Year = @year and Exam_Month = @month and Exam_Type = @type", saved);
+            d2.Execute("delete" + savedRanges, saved);
             List<string> row = new List<string> { (rows.Count + 1).ToString(), subject[0]["Subject_Code"].ToString(),
                 subject[0]["Subject_Name"].ToString(), number(statistic[0]), number(statistic[1]) };
             double to = max;
@@ -244,8 +246,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
     // null when none are saved.
     double[] ranges(object subjectNo)
     {
-        DataTable saved = d2.Select("select Grade, Frange from Grade_Range where Subject_No = @no and Exam_Year = @year"
-            + " and Exam_Month = @month and Exam_Type = @type", parameters().Concat(new object[] { "@no", subjectNo }).ToArray());
+        DataTable saved = d2.Select("select Grade, Frange" + savedRanges, parameters().Concat(new object[] { "@no", subjectNo }).ToArray());
         if (saved.Rows.Count == 0)
             return null;
         double[] from = new double[grades.Length];
@@ -284,8 +285,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
             hide();
             return;
         }
-        DataTable saved = d2.Select("select Grade, Frange, Trange from Grade_Range where Subject_No = @subject and Exam_Year = @year"
-            + " and Exam_Month = @month and Exam_Type = @type", parameters());
+        DataTable saved = d2.Select("select Grade, Frange, Trange" + savedRanges, parameters().Concat(new object[] { "@no", ddlsubject.SelectedValue }).ToArray());
         show(saved.Rows.Cast<DataRow>().OrderBy(row => Array.IndexOf(grades, row["Grade"].ToString()))
             .Select(row => new[] { row["Grade"].ToString(), number(row["Frange"]), number(row["Trange"]) }).ToList(), "Grade", "From", "To");
     }
