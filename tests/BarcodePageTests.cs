@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using Xunit;
 using ZXing;
 
@@ -38,6 +39,9 @@ public class BarcodePageTests
         Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8" }, page.Values("ddlduration"));
         Assert.False(page.Shows("FpSpread1"));
         Assert.False(page.Shows("lblnorec"));
+        // The database and the build output are not served.
+        foreach (string file in new[] { "../App_Data/coe.db", "../bin/Coe.dll" })
+            Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)Assert.Throws<WebException>(() => new WebClient().DownloadData(site.Url + file)).Response).StatusCode);
     }
 
     [Fact]
