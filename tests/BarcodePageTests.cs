@@ -93,6 +93,18 @@ public class BarcodePageTests
     }
 
     [Fact]
+    public void GoGivesAStudentWithNoRegNoYetNoBarcode()
+    {
+        WebPage page = Open().Click("btnGo");
+        site.Execute("insert into Registration values ('R5', null, 'Esha', 2024, 1, 1);");
+
+        var grid = page.Click("btnGo").Grid();
+        Assert.Equal(new[] { "1", "", "Esha", "" }, grid[1]);
+        Assert.Equal("REG001", grid[2][1]);
+        Assert.StartsWith("data:image/png;base64,", grid[2][3]);
+    }
+
+    [Fact]
     public void GoWithNoStudentsSaysSo()
     {
         WebPage page = Open().Select("ddlduration", "2").Click("btnGo");

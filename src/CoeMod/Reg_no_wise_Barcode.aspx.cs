@@ -127,6 +127,10 @@ public partial class Reg_no_wise_Barcode : System.Web.UI.Page
             sheet.Cells[row, 0].Text = (row + 1).ToString();
             sheet.Cells[row, 1].Text = regNo;
             sheet.Cells[row, 2].Text = Convert.ToString(students.Rows[row]["Stud_Name"]);
+            // A student with no Reg No yet has nothing to encode, and the cell keeps no earlier barcode.
+            sheet.Cells[row, 3].CellType = null;
+            if (regNo == "")
+                continue;
             using (Bitmap barcode = writer.Write(regNo))
             using (MemoryStream png = new MemoryStream())
             {
