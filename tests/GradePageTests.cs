@@ -232,6 +232,14 @@ public class GradePageTests
     }
 
     [Fact]
+    public void ReportNameFilterHoldsAfterAPartialUpdate()
+    {
+        WebPage page = Open(Example).AsyncClick("btnresult");
+
+        Assert.Contains("|scriptStartupBlock|ScriptContentNoTags|document.getElementById('ctl00_MainContent_txtexcelname')", page.Html);
+    }
+
+    [Fact]
     public void PrintRendersTheReportWithItsTitleAndRows()
     {
         WebPage page = Open(Example).Click("btngo").Click("btnmasterprint");

@@ -51,6 +51,14 @@ public class WebPage
         return Post("", Prefix + id);
     }
 
+    // Clicks a button as the UpdatePanel's partial update posts it: Html is then the update.
+    public WebPage AsyncClick(string id)
+    {
+        form[Prefix + "ScriptManager1"] = Prefix + "UpdatePanel2|" + Prefix + id;
+        form["__ASYNCPOST"] = "true";
+        return Post("", Prefix + id, "Delta=true");
+    }
+
     public string[] Values(string id)
     {
         return Options(id).Select(option => Attribute(option.Groups[1].Value, "value")).ToArray();
@@ -83,13 +91,15 @@ public class WebPage
             .ToList();
     }
 
-    WebPage Post(string target, string button)
+    WebPage Post(string target, string button, string delta = null)
     {
         NameValueCollection posted = new NameValueCollection(form);
         posted["__EVENTTARGET"] = target;
         if (button != null)
             posted[button] = "clicked";
         WebClient client = new WebClient();
+        if (delta != null)
+            client.Headers["X-MicrosoftAjax"] = delta;
         Receive(client.UploadValues(url, posted), client.ResponseHeaders);
         return this;
     }

@@ -1,6 +1,6 @@
 // Stand-in for AjaxControlToolkit's FilteredTextBoxExtender, which no registry serves: only the
-// members the pages use. It renders a short script that lets only the allowed keystrokes through
-// to its target text box.
+// members the pages use. It registers a short startup script, which runs after an UpdatePanel's
+// partial update too, that lets only the allowed keystrokes through to its target text box.
 using System;
 using System.Text;
 using System.Web.UI;
@@ -39,9 +39,9 @@ namespace AjaxControlToolkit
             if ((FilterType & FilterTypes.Custom) != 0)
                 foreach (char c in ValidChars ?? "")
                     allowed.Append("\\u").Append(((int)c).ToString("x4"));
-            writer.Write("<script type=\"text/javascript\">document.getElementById('" + target.ClientID
+            ScriptManager.RegisterStartupScript(this, GetType(), ClientID, "document.getElementById('" + target.ClientID
                 + "').addEventListener('keypress', function (e) { if (e.key.length == 1 && !/^[" + allowed
-                + "]$/.test(e.key)) e.preventDefault(); });</script>");
+                + "]$/.test(e.key)) e.preventDefault(); });", true);
         }
     }
 }
