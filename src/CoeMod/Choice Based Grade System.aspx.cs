@@ -58,7 +58,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
     static readonly string[] grades = { "O", "A+", "A", "B+", "B", "C", "P", "F" };
     static readonly double[] deviations = { 1.5, 1, 0.5, 0, -0.5, -1 };
 
-    DAccess d2 = new DAccess();
+    DAccess db = new DAccess();
 
     protected void Page_PreInit(object sender, EventArgs e)
     {
@@ -79,7 +79,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
             ddlResultType.Items.Add("All");
             ddlResultType.Items.Add("Pass");
             ddlResultType.Items.Add("Fail");
-            bind(ddlYear, d2.Select("select distinct Exam_Year from Mark_Entry order by Exam_Year desc"), "Exam_Year", "Exam_Year");
+            bind(ddlYear, db.Select("select distinct Exam_Year from Mark_Entry order by Exam_Year desc"), "Exam_Year", "Exam_Year");
             ddlYear_SelectedIndexChanged(sender, e);
         }
     }
@@ -109,7 +109,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
     protected void ddlYear_SelectedIndexChanged(object sender, EventArgs e)
     {
         ddlMonth.Items.Clear();
-        foreach (DataRow row in d2.Select("select distinct Exam_Month from Mark_Entry where Exam_Year = @year order by Exam_Month", parameters()).Rows)
+        foreach (DataRow row in db.Select("select distinct Exam_Month from Mark_Entry where Exam_Year = @year order by Exam_Month", parameters()).Rows)
         {
             int month = Convert.ToInt32(row["Exam_Month"]);
             ddlMonth.Items.Add(new ListItem(CultureInfo.InvariantCulture.DateTimeFormat.GetAbbreviatedMonthName(month), month.ToString()));
@@ -119,7 +119,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
 
     protected void ddlMonth_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bind(ddlbatch, d2.Select("select distinct r.Batch_Year" + exam + " order by r.Batch_Year desc", parameters()), "Batch_Year", "Batch_Year");
+        bind(ddlbatch, db.Select("select distinct r.Batch_Year" + exam + " order by r.Batch_Year desc", parameters()), "Batch_Year", "Batch_Year");
         ddlbatch_SelectedIndexChanged(sender, e);
     }
 
@@ -130,28 +130,28 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
 
     protected void ddlbatch_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bind(ddldegree, d2.Select("select distinct d.Course_Name" + exam + " and r.Batch_Year = @batch order by d.Course_Name", parameters()),
+        bind(ddldegree, db.Select("select distinct d.Course_Name" + exam + " and r.Batch_Year = @batch order by d.Course_Name", parameters()),
             "Course_Name", "Course_Name");
         ddldegree_SelectedIndexChanged(sender, e);
     }
 
     protected void ddldegree_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bind(ddlbranch, d2.Select("select distinct d.Degree_Code, d.Dept_Name" + exam
+        bind(ddlbranch, db.Select("select distinct d.Degree_Code, d.Dept_Name" + exam
             + " and r.Batch_Year = @batch and d.Course_Name = @course order by d.Dept_Name", parameters()), "Dept_Name", "Degree_Code");
         ddlbranch_SelectedIndexChanged(sender, e);
     }
 
     protected void ddlbranch_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bind(ddlsubtype, d2.Select("select distinct s.Subject_Type" + exam
+        bind(ddlsubtype, db.Select("select distinct s.Subject_Type" + exam
             + " and r.Batch_Year = @batch and r.Degree_Code = @degree order by s.Subject_Type", parameters()), "Subject_Type", "Subject_Type");
         ddlsubtype_SelectedIndexChanged(sender, e);
     }
 
     protected void ddlsubtype_SelectedIndexChanged(object sender, EventArgs e)
     {
-        bind(ddlsubject, d2.Select("select distinct s.Subject_No, s.Subject_Code || ' - ' || s.Subject_Name as Subject" + selection
+        bind(ddlsubject, db.Select("select distinct s.Subject_No, s.Subject_Code || ' - ' || s.Subject_Name as Subject" + selection
             + " order by s.Subject_Code", parameters()), "Subject", "Subject_No");
         hide();
     }
@@ -181,7 +181,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
     // The mark entries of the selection, with their subject and student, a subject's rows together.
     DataTable marks(string filter)
     {
-        return d2.Select("select m.rowid as Id, s.Subject_No, s.Subject_Code, s.Subject_Name, s.Min_Total, s.Max_Total, r.Reg_No,"
+        return db.Select("select m.rowid as Id, s.Subject_No, s.Subject_Code, s.Subject_Name, s.Min_Total, s.Max_Total, r.Reg_No,"
             + " r.Stud_Name, m.Internal_Mark, m.External_Mark, m.Internal_Mark + m.External_Mark as Total, m.Grade, m.Result"
             + selection + filter + " order by s.Subject_Code, s.Subject_No, r.Reg_No", parameters());
     }
@@ -223,7 +223,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
             double[] statistic = statistics(subject);
             double min = Convert.ToDouble(subject[0]["Min_Total"]), max = Convert.ToDouble(subject[0]["Max_Total"]);
             object[] saved = parameters().Concat(new object[] { "@no", subject[0]["Subject_No"] }).ToArray();
-            d2.Execute("delete" + savedRanges, saved);
+            db.Execute("delete" + savedRanges, saved);
             List<string> row = new List<string> { (rows.Count + 1).ToString(), subject[0]["Subject_Code"].ToString(),
                 subject[0]["Subject_Name"].ToString(), number(statistic[0]), number(statistic[1]) };
             double to = max;
@@ -232,7 +232,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
                 double from = grade < deviations.Length ? Math.Min(max, Math.Max(min, statistic[0] + deviations[grade] * statistic[1]))
                     : grades[grade] == "P" ? min : 0;
                 from = Math.Round(from, 2, MidpointRounding.AwayFromZero);
-                d2.Execute("insert into Grade_Range values (@no, @year, @month, @type, @grade, @from, @to)",
+                db.Execute("insert into Grade_Range values (@no, @year, @month, @type, @grade, @from, @to)",
                     saved.Concat(new object[] { "@grade", grades[grade], "@from", from, "@to", to }).ToArray());
                 row.Add(number(from) + " - " + number(to));
                 to = from;
@@ -246,7 +246,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
     // null when none are saved.
     double[] ranges(object subjectNo)
     {
-        DataTable saved = d2.Select("select Grade, Frange" + savedRanges, parameters().Concat(new object[] { "@no", subjectNo }).ToArray());
+        DataTable saved = db.Select("select Grade, Frange" + savedRanges, parameters().Concat(new object[] { "@no", subjectNo }).ToArray());
         if (saved.Rows.Count == 0)
             return null;
         double[] from = new double[grades.Length];
@@ -271,7 +271,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
                 {
                     // The highest grade whose lower bound the total reaches.
                     string grade = grades[Array.FindIndex(saved[subject], from => from <= Convert.ToDouble(row["Total"]))];
-                    d2.Execute("update Mark_Entry set Grade = @grade, Result = @result where rowid = @id",
+                    db.Execute("update Mark_Entry set Grade = @grade, Result = @result where rowid = @id",
                         "@grade", grade, "@result", grade == "F" ? "Fail" : "Pass", "@id", row["Id"]);
                 }
             lblerror.Text = "Grade Generated Successfully";
@@ -285,7 +285,7 @@ public partial class Choice_Based_Grade_System : System.Web.UI.Page
             hide();
             return;
         }
-        DataTable saved = d2.Select("select Grade, Frange, Trange" + savedRanges, parameters().Concat(new object[] { "@no", ddlsubject.SelectedValue }).ToArray());
+        DataTable saved = db.Select("select Grade, Frange, Trange" + savedRanges, parameters().Concat(new object[] { "@no", ddlsubject.SelectedValue }).ToArray());
         show(saved.Rows.Cast<DataRow>().OrderBy(row => Array.IndexOf(grades, row["Grade"].ToString()))
             .Select(row => new[] { row["Grade"].ToString(), number(row["Frange"]), number(row["Trange"]) }).ToList(), "Grade", "From", "To");
     }

@@ -25,7 +25,7 @@ public partial class Reg_no_wise_Barcode : System.Web.UI.Page
     protected Label lblnorec;
     protected FpSpread FpSpread1;
 
-    DAccess d2 = new DAccess();
+    DAccess db = new DAccess();
 
     protected void Page_Load(object sender, EventArgs e)
     {
@@ -49,18 +49,18 @@ public partial class Reg_no_wise_Barcode : System.Web.UI.Page
 
     void bindbatch()
     {
-        bind(ddlbatch, d2.Select("select distinct Batch_Year from Registration order by Batch_Year desc"), "Batch_Year", "Batch_Year");
+        bind(ddlbatch, db.Select("select distinct Batch_Year from Registration order by Batch_Year desc"), "Batch_Year", "Batch_Year");
     }
 
     void binddegree()
     {
-        bind(ddldegree, d2.Select("select distinct d.Course_Name from Degree d join Registration r on r.Degree_Code = d.Degree_Code"
+        bind(ddldegree, db.Select("select distinct d.Course_Name from Degree d join Registration r on r.Degree_Code = d.Degree_Code"
             + " where r.Batch_Year = @batch order by d.Course_Name", "@batch", ddlbatch.SelectedValue), "Course_Name", "Course_Name");
     }
 
     void bindbranch()
     {
-        bind(ddlbranch, d2.Select("select distinct d.Degree_Code, d.Dept_Name from Degree d join Registration r on r.Degree_Code = d.Degree_Code"
+        bind(ddlbranch, db.Select("select distinct d.Degree_Code, d.Dept_Name from Degree d join Registration r on r.Degree_Code = d.Degree_Code"
             + " where r.Batch_Year = @batch and d.Course_Name = @course order by d.Dept_Name",
             "@batch", ddlbatch.SelectedValue, "@course", ddldegree.SelectedValue), "Dept_Name", "Degree_Code");
     }
@@ -68,7 +68,7 @@ public partial class Reg_no_wise_Barcode : System.Web.UI.Page
     void bindsem()
     {
         ddlduration.Items.Clear();
-        DataTable degree = d2.Select("select Duration from Degree where Degree_Code = @degree", "@degree", ddlbranch.SelectedValue);
+        DataTable degree = db.Select("select Duration from Degree where Degree_Code = @degree", "@degree", ddlbranch.SelectedValue);
         int duration = degree.Rows.Count > 0 ? Convert.ToInt32(degree.Rows[0]["Duration"]) : 0;
         for (int sem = 1; sem <= duration; sem++)
             ddlduration.Items.Add(sem.ToString());
@@ -108,7 +108,7 @@ public partial class Reg_no_wise_Barcode : System.Web.UI.Page
 
     protected void btnGo_Click(object sender, EventArgs e)
     {
-        DataTable students = d2.Select("select Reg_No, Stud_Name from Registration where Batch_Year = @batch and Degree_Code = @degree"
+        DataTable students = db.Select("select Reg_No, Stud_Name from Registration where Batch_Year = @batch and Degree_Code = @degree"
             + " and Current_Semester = @sem order by Reg_No",
             "@batch", ddlbatch.SelectedValue, "@degree", ddlbranch.SelectedValue, "@sem", ddlduration.SelectedValue);
         FpSpread1.Visible = students.Rows.Count > 0;
